@@ -6,8 +6,9 @@ using UnityEngine;
 
 /// <summary>
 /// Does the engine's part for the scripts: loads scenes, runs frames of 1/60 s, feeds touches,
-/// clicks and keys, and shows what a player would see and hear. Screen pixels have their origin
-/// at the bottom left, as Input.mousePosition.
+/// clicks and keys (each ends with a frame after the release, so that what follows from it
+/// shows), and shows what a player would see and hear. Screen pixels have their origin at the
+/// bottom left, as Input.mousePosition.
 /// </summary>
 public class Game
 {
@@ -60,7 +61,7 @@ public class Game
 					Engine.mouseHeld = true;
 					Frames(1);
 					Engine.mouseHeld = false;
-					Frames(1);
+					Frames(2);
 					return "";
 				case "drag":
 					Engine.mousePosition = Point(a, 1);
@@ -72,7 +73,7 @@ public class Game
 						Frames(1);
 					}
 					Engine.mouseHeld = false;
-					Frames(1);
+					Frames(2);
 					return "";
 				case "touch":
 					Finger(TouchPhase.Began, Point(a, 1), new Vector3());
@@ -114,13 +115,17 @@ public class Game
 	}
 
 	/// <summary>
-	/// One finger for one frame, then lifted after Ended.
+	/// One finger for one frame; after Ended it is lifted for a frame more.
 	/// </summary>
 	static void Finger(TouchPhase phase, Vector3 position, Vector3 delta)
 	{
 		Engine.touches.Add(new Touch { position = position, deltaPosition = delta, phase = phase });
 		Frames(1);
 		Engine.touches.Clear();
+		if (phase == TouchPhase.Ended)
+		{
+			Frames(1);
+		}
 	}
 
 	static string Set(string name, string value)

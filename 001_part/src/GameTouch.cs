@@ -197,7 +197,7 @@ public class GameTouch : MonoBehaviour
 			{
                 // Marker appears 0.2 inch left of and above the touch, for example 64 pixels at
                 // 320 dpi.
-                Instantiate(wrongSelect, Camera.main.ScreenToViewportPoint(
+                Instantiate(wrongSelect, Camera.main.ScreenToWorldPoint(
                                                                 new Vector3(touchPos.x - Screen.dpi * 0.2f , 
                                                                             touchPos.y + Screen.dpi * 0.2f, 0)),
                                                                                         Quaternion.Euler(0, 0, 0));

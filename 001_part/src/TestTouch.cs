@@ -10,6 +10,7 @@ public class TestTouch : MonoBehaviour
 	// Use this for initialization
 	
     protected Vector3 beginPosition;
+    Vector3 lastPosition;
     private float moveSpeed = -0.09f;
 
     void Start()
@@ -91,6 +92,7 @@ public class TestTouch : MonoBehaviour
      
         Vector3 mousePosition = Input.mousePosition;
         beginPosition = mousePosition;
+        lastPosition = mousePosition;
 
    }
 
@@ -104,14 +106,15 @@ public class TestTouch : MonoBehaviour
     void OnMouseDrag()
     {
         Vector3 mousePosition = Input.mousePosition;
+        // The step is the mouse's movement since the last frame times moveSpeed, as touches use
+        // deltaPosition.
+        float x = mousePosition.x - lastPosition.x;
+        lastPosition = mousePosition;
         if (Vector3.SqrMagnitude(mousePosition - beginPosition) > 25 * 25)
         {
             GameTouch.touchPos = mousePosition;
             GameTouch.touchstate = 1;
 
-            // The step is always Screen.width times moveSpeed, e.g. width 800 gives -72 units,
-            // whatever the mouse moved.
-            float x = Screen.width ;
             if (transform.position.x + ( x * moveSpeed) > -3.2)
             {
                 if (transform.position.x + (x * moveSpeed) < 21.8)

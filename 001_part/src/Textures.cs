@@ -72,10 +72,14 @@ public class Textures : MonoBehaviour
         // sp is set before the mode loaders run, because they add entries through sp. Awake runs
         // before any Start, so other scripts can use sp from their own Start.
         sp = this;
-        // The particle and wrong-selection marker are handed to SpriteTouch's static fields here
-        // in Awake, so they are in place before SpriteTouch needs them.
+        // The particle and wrong-selection marker are handed to SpriteTouch's and GameTouch's static
+        // fields here in Awake, so they are in place before either needs them.
         SpriteTouch.coinParticle1 = coinParticle;
         SpriteTouch.wrongSelect = wrongSelect;
+        // Textures' own AudioSource is the round's sound source; SpriteTouch plays it on a tap.
+        SpriteTouch.audioSource = audio;
+        GameTouch.coinParticle1 = coinParticle;
+        GameTouch.wrongSelect = wrongSelect;
         // selectMode is static, so the mode chosen before the scene loads carries over. 0 loads
         // objects and 1 loads logos. Any other value leaves the table unfilled, so every slot
         // stays null.
@@ -240,8 +244,9 @@ public class Textures : MonoBehaviour
 
     /// <summary>
     /// This plays the success clip when sound is on, clears the flag, stops the wave effect, and
-    /// spawns the star and level-up effects at the screen centre. It then bumps the level and
-    /// records the completion time for the delayed reload in Update.
+    /// spawns the star and level-up effects at the screen centre. It then bumps and saves the level,
+    /// which the reloaded round reads back, and records the completion time for the delayed reload
+    /// in Update.
     /// </summary>
     private void levelComplete()
     {
@@ -261,6 +266,7 @@ public class Textures : MonoBehaviour
         // The level is incremented before GameStatic.nextLevel runs, so nextLevel sees the new
         // level number.
         GameStatic.level++;
+        GameStatic.saveState();
         temp = Time.timeSinceLevelLoad;
         timeset = true;
         waiting();
@@ -583,7 +589,7 @@ public class Textures : MonoBehaviour
         i++;
         sp.addTextureInfo(new TextureInfo(i, tags, paths));
 
-        tags = new string[] { "Clock", "Timer" };
+        tags = new string[] { "clock", "Timer" };
         paths = new string[] { "texture/Objects/alarm_clock", "texture/90/autodesk_3d_max", "texture/90/autodesk_3d_max" };
         i++;
         sp.addTextureInfo(new TextureInfo(i, tags, paths));
