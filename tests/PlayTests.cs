@@ -20,11 +20,9 @@ public class PlayTests
 		Assert.DoesNotContain(wanted, GameStatic.tags);
 		Assert.Equal(string.Empty, GameStatic.tags[2]);
 		Assert.NotEqual(wanted, Play.Info(picture).tags[0]);
-		if (coins == 2)
-		{
-			Assert.Contains("sound click", shown);
-			Assert.DoesNotContain("texture/Objects/" + wanted, shown.Split("\nsound")[0].Replace("coin", ""));
-		}
+		SpriteRenderer sprite = picture.renderer as SpriteRenderer;
+		Assert.Equal(Play.Info(picture).path[0], sprite != null ? sprite.sprite.name : picture.renderer.material.mainTexture.name);
+		Assert.Equal(coins == 2, shown.Contains("sound click"));
 	}
 
 	[Fact]
