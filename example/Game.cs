@@ -144,7 +144,7 @@ public class Game
 	/// A line for each thing a player sees or hears: the scene, each active picture, each text,
 	/// each GUI control and each sound started since the last show.
 	/// </summary>
-	public string Show()
+	static string Show()
 	{
 		StringBuilder s = new StringBuilder();
 		Camera camera = Camera.main;

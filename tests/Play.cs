@@ -67,16 +67,21 @@ public static class Play
 		return Engine.scene.Find(g => g.name == name && g.activeInHierarchy);
 	}
 
-	static FieldInfo InfoField(GameObject g)
+	/// <summary>
+	/// The picture's script and its catalogue entry field.
+	/// </summary>
+	static Component Script(GameObject g, out FieldInfo info)
 	{
-		Type type = g.GetComponent<GameTouch>() != null ? typeof(GameTouch) : typeof(SpriteTouch);
-		return type.GetField("textures", BindingFlags.Instance | BindingFlags.NonPublic);
+		Component script = g.GetComponent<GameTouch>() ?? (Component)g.GetComponent<SpriteTouch>();
+		info = script.GetType().GetField("textures", BindingFlags.Instance | BindingFlags.NonPublic);
+		return script;
 	}
 
 	public static TextureInfo Info(GameObject g)
 	{
-		Component script = g.GetComponent<GameTouch>() ?? (Component)g.GetComponent<SpriteTouch>();
-		return (TextureInfo)InfoField(g).GetValue(script);
+		FieldInfo info;
+		Component script = Script(g, out info);
+		return (TextureInfo)info.GetValue(script);
 	}
 
 	/// <summary>
@@ -84,8 +89,9 @@ public static class Play
 	/// </summary>
 	public static void Give(GameObject g, string path)
 	{
-		Component script = g.GetComponent<GameTouch>() ?? (Component)g.GetComponent<SpriteTouch>();
-		InfoField(g).SetValue(script, Array.Find(Textures.sp.textures, t => t.path[0] == path));
+		FieldInfo info;
+		Component script = Script(g, out info);
+		info.SetValue(script, Array.Find(Textures.sp.textures, t => t.path[0] == path));
 	}
 
 	public static GameObject Showing(string tag)
