@@ -57,36 +57,16 @@ public class Game
 					Frames(1);
 					return "";
 				case "click":
-					Engine.mousePosition = Point(a, 1);
-					Engine.mouseHeld = true;
-					Frames(1);
-					Engine.mouseHeld = false;
-					Frames(2);
+					Press(Point(a, 1), Point(a, 1), 0);
 					return "";
 				case "drag":
-					Engine.mousePosition = Point(a, 1);
-					Engine.mouseHeld = true;
-					Frames(1);
-					for (int i = 1; i <= Steps; i++)
-					{
-						Engine.mousePosition = Point(a, 1) + (Point(a, 3) - Point(a, 1)) * ((float)i / Steps);
-						Frames(1);
-					}
-					Engine.mouseHeld = false;
-					Frames(2);
+					Press(Point(a, 1), Point(a, 3), Steps);
 					return "";
 				case "touch":
-					Finger(TouchPhase.Began, Point(a, 1), new Vector3());
-					Finger(TouchPhase.Ended, Point(a, 1), new Vector3());
+					Swipe(Point(a, 1), Point(a, 1), 0);
 					return "";
 				case "swipe":
-					Vector3 step = (Point(a, 3) - Point(a, 1)) / Steps;
-					Finger(TouchPhase.Began, Point(a, 1), new Vector3());
-					for (int i = 1; i <= Steps; i++)
-					{
-						Finger(TouchPhase.Moved, Point(a, 1) + step * i, step);
-					}
-					Finger(TouchPhase.Ended, Point(a, 3), new Vector3());
+					Swipe(Point(a, 1), Point(a, 3), Steps);
 					return "";
 				case "set":
 					return Set(a[1], a[2]);
@@ -115,17 +95,44 @@ public class Game
 	}
 
 	/// <summary>
-	/// One finger for one frame; after Ended it is lifted for a frame more.
+	/// The mouse pressed at from for a frame, moved to to over steps frames, then released.
+	/// </summary>
+	static void Press(Vector3 from, Vector3 to, int steps)
+	{
+		Engine.mousePosition = from;
+		Engine.mouseHeld = true;
+		Frames(1);
+		for (int i = 1; i <= steps; i++)
+		{
+			Engine.mousePosition = from + (to - from) * ((float)i / steps);
+			Frames(1);
+		}
+		Engine.mouseHeld = false;
+		Frames(2);
+	}
+
+	/// <summary>
+	/// One finger: began at from, moved to to over steps frames, ended there, then lifted.
+	/// </summary>
+	static void Swipe(Vector3 from, Vector3 to, int steps)
+	{
+		Finger(TouchPhase.Began, from, new Vector3());
+		for (int i = 1; i <= steps; i++)
+		{
+			Finger(TouchPhase.Moved, from + (to - from) * ((float)i / steps), (to - from) / steps);
+		}
+		Finger(TouchPhase.Ended, to, new Vector3());
+		Frames(1);
+	}
+
+	/// <summary>
+	/// One finger for one frame.
 	/// </summary>
 	static void Finger(TouchPhase phase, Vector3 position, Vector3 delta)
 	{
 		Engine.touches.Add(new Touch { position = position, deltaPosition = delta, phase = phase });
 		Frames(1);
 		Engine.touches.Clear();
-		if (phase == TouchPhase.Ended)
-		{
-			Frames(1);
-		}
 	}
 
 	static string Set(string name, string value)
