@@ -44,7 +44,6 @@ public static class Scenes
 	{
 		GameObject g = Make("Main Camera", x, y, null);
 		g.tag = "MainCamera";
-		g.transform.position = new Vector3(x, y, -10);
 		return g.AddComponent<Camera>();
 	}
 
@@ -130,7 +129,8 @@ public static class Scenes
 		textures.LevelFailClip = Clip("levelFail");
 		Make("GameStatic", 0, 0, null).AddComponent<GameStatic>();
 
-		// The camera's collider sits behind the pictures, so a press elsewhere reaches TestTouch.
+		// The camera stands on the pictures' plane, z 0, where the scripts take their world points;
+		// its collider sits behind the pictures, so a press elsewhere reaches TestTouch.
 		Camera camera = MainCamera(-3.1f, 0);
 		camera.gameObject.AddComponent<TestTouch>();
 		BoxCollider box = camera.gameObject.AddComponent<BoxCollider>();

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
 
@@ -95,16 +96,15 @@ public class PlayTests
 	}
 
 	[Fact]
-	public void TapSendsTheRipple()
+	public void TapSendsTheRippleAndEachItemSettlesOnItsRestSpot()
 	{
 		Play.Round("SpriteGamePlay");
-		GameObject tapped = Play.Pictures()[5];
-		Vector3 rest = Play.Pictures()[6].transform.position;
-		Play.Pick(tapped);
-		Play.Run("wait 2");
-		Assert.NotEqual(rest, Play.Pictures()[6].transform.position);
-		// After the wave an item rests within one 0.1 step of where it was.
-		Play.Run("wait 5");
-		Assert.InRange(Vector3.Distance(rest, Play.Pictures()[6].transform.position), 0, 0.1001f);
+		List<GameObject> items = Play.Pictures();
+		List<Vector3> rest = items.ConvertAll(g => g.transform.position);
+		Play.Pick(items[5]);
+		Play.Run("wait 0.4");
+		Assert.True(Vector3.Distance(rest[6], items[6].transform.position) > 0.5f);
+		Play.Run("wait 3");
+		Assert.Equal(rest, items.ConvertAll(g => g.transform.position));
 	}
 }

@@ -144,6 +144,7 @@ public class Testing01_Wave : MonoBehaviour {
             isMoveing = false;
             isBeginSet = false;
             isMovingSet = false;
+            return;
         }
 
         t.position = Vector3.MoveTowards(t.position, begin + dist * direction, 0.1f);
