@@ -94,6 +94,16 @@ public static class Play
 		info.SetValue(script, Array.Find(Textures.sp.textures, t => t.path[0] == path));
 	}
 
+	/// <summary>
+	/// Swaps two pictures' catalogue entries, as a draw could have placed them.
+	/// </summary>
+	public static void Swap(GameObject a, GameObject b)
+	{
+		string path = Info(a).path[0];
+		Give(a, Info(b).path[0]);
+		Give(b, path);
+	}
+
 	public static GameObject Showing(string tag)
 	{
 		return Pictures().Find(g => Info(g).tags[0] == tag);

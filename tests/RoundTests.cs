@@ -124,7 +124,10 @@ public class RoundTests
 	public void LevelCompleteRaisesTheLevelAndReloadsWithTheNextDuration()
 	{
 		Play.Round("GamePlay");
-		foreach (string tag in (string[])GameStatic.tags.Clone())
+		string[] names = (string[])GameStatic.tags.Clone();
+		// The last name is picked on the first view, where the next round has a picture again.
+		Play.Swap(Play.Showing(names[4]), Play.Pictures()[0]);
+		foreach (string tag in names)
 		{
 			Play.Pick(Play.Showing(tag));
 		}
@@ -139,6 +142,11 @@ public class RoundTests
 		Assert.DoesNotContain("picture levelUp(Clone)", Play.Run("show"));
 		Assert.Equal(2, GameStatic.level);
 		Assert.Equal(118, Play.Timer());
+		// The next round's first tap, elsewhere on the first view, counts.
+		string next = GameStatic.tags[0];
+		Play.Swap(Play.Showing(next), Play.Pictures()[1]);
+		Play.Pick(Play.Pictures()[1]);
+		Assert.DoesNotContain(next, GameStatic.tags);
 	}
 
 	[Fact]

@@ -71,7 +71,7 @@ public class GameTouch : MonoBehaviour
 	public void Awake()
 	{
 		target = position1 = transform.position;
-		touchstate=0;
+		touchstate=3;
 		
 		if( Textures.sp!=null)
 		{
