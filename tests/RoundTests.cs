@@ -19,6 +19,16 @@ public class RoundTests
 		Assert.DoesNotContain("picture Spinner", Play.Run("wait 1", "show"));
 		Assert.False(GameStatic.isPause);
 		Assert.Equal(119, Play.Timer());
+
+		// A picture that awakes before Textures draws its picture at Start.
+		Textures sp = Textures.sp;
+		Textures.sp = null;
+		GameObject early = new GameObject("Early");
+		early.AddComponent<Renderer>();
+		early.AddComponent<GameTouch>();
+		Textures.sp = sp;
+		Play.Run("wait 0.1");
+		Assert.True(GameStatic.taglistLoades.Contains(Play.Info(early).tags[0]));
 	}
 
 	[Fact]

@@ -107,7 +107,15 @@ public class GameTouch : MonoBehaviour
 		}
 		else
 		{
+			// Textures has not awoken yet; Start tries again once every Awake has run.
 			Debug.LogError("refrence not set");
+		}
+	}
+	
+	void Start()
+	{
+		if(textures==null)
+		{
 			this.Awake();
 		}
 	}
