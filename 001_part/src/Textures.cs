@@ -269,7 +269,7 @@ public class Textures : MonoBehaviour
         GameStatic.saveState();
         temp = Time.timeSinceLevelLoad;
         timeset = true;
-        waiting();
+        StartCoroutine(waiting());
         GameStatic.nextLevel();
         
 

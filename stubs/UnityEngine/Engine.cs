@@ -255,15 +255,24 @@ namespace UnityEngine
 				IEnumerator steps = method.Invoke(b, null) as IEnumerator;
 				if (steps != null)
 				{
-					Routine r = new Routine { owner = b, steps = steps };
-					routines.Add(r);
-					Step(r);
+					Run(b, steps);
 				}
 			}
 			catch (TargetInvocationException e)
 			{
 				Debug.LogError(e.InnerException);
 			}
+		}
+
+		/// <summary>
+		/// Starts a coroutine of the behaviour: its first step now, each next one a frame later
+		/// or when its WaitForSeconds is over.
+		/// </summary>
+		internal static void Run(MonoBehaviour b, IEnumerator steps)
+		{
+			Routine r = new Routine { owner = b, steps = steps };
+			routines.Add(r);
+			Step(r);
 		}
 
 		static void Step(Routine r)

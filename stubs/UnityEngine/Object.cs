@@ -1,6 +1,7 @@
 // Stand-in for Unity's engine (UnityEngine): objects, components and the scene they live in.
 // Only the members the scripts call; nothing is drawn, the objects hold what a screen would show.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -142,6 +143,11 @@ namespace UnityEngine
 	{
 		internal bool awoken;
 		internal bool started;
+
+		public void StartCoroutine(IEnumerator routine)
+		{
+			Engine.Run(this, routine);
+		}
 	}
 
 	public class Transform : Component
