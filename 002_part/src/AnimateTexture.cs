@@ -1,6 +1,5 @@
 using UnityEngine;
 
-[System.Serializable]
 public class AnimateTexture : MonoBehaviour
 {
 	public int colCount;
@@ -34,18 +33,14 @@ public class AnimateTexture : MonoBehaviour
 	{
 		// Frame index comes from elapsed time: at fps 10, 2.35 s gives frame 23, and 23 % 4 cells
 		// = 3.
-		int num = (int) (Time.time * fps);
-		num %= totalCells;
-		Vector2 vector = new Vector2(1f / colCount, 1f / rowCount);
-		int num2 = num % colCount;
-		int num3 = num / colCount;
+		int index = (int) (Time.time * fps);
+		index %= totalCells;
+		Vector2 size = new Vector2(1f / colCount, 1f / rowCount);
+		int column = index % colCount;
+		int row = index / colCount;
 		// V counts from the bottom, so row 0 sits at the top: with 4 rows its offset is 0.75.
-		offset = new Vector2((num2 + colNumber) * vector.x, (1f - vector.y) - (num3 + rowNumber) * vector.y);
-		base.renderer.material.SetTextureOffset("_MainTex", offset);
-		base.renderer.material.SetTextureScale("_MainTex", vector);
-	}
-
-	public virtual void Main ()
-	{
+		offset = new Vector2((column + colNumber) * size.x, (1f - size.y) - (row + rowNumber) * size.y);
+		renderer.material.SetTextureOffset("_MainTex", offset);
+		renderer.material.SetTextureScale("_MainTex", size);
 	}
 }

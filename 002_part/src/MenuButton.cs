@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections;
 
-[System.Serializable]
 [RequireComponent (typeof(AudioSource))]
 public class MenuButton : MonoBehaviour
 {
@@ -13,18 +12,14 @@ public class MenuButton : MonoBehaviour
 	
 	public bool QuitButton;
 	
-	public MenuButton ()
-	{
-	}
-
 	public virtual void OnMouseEnter ()
 	{
-		base.audio.PlayOneShot(soundhover);
+		audio.PlayOneShot(soundhover);
 	}
 
 	public virtual IEnumerator OnMouseUp ()
 	{
-		base.audio.PlayOneShot(beep);
+		audio.PlayOneShot(beep);
 		// The pause lets the click sound play before the scene changes or the application exits.
 		yield return new WaitForSeconds(0.35f);
 		if (QuitButton) {
@@ -35,10 +30,6 @@ public class MenuButton : MonoBehaviour
 	}
 
 	public virtual void Update ()
-	{
-	}
-
-	public virtual void Main ()
 	{
 	}
 }
