@@ -35,13 +35,12 @@ public class AboutScript : MonoBehaviour
 		GUI.backgroundColor= Color.clear;
 		// Back button sits at the bottom-right corner, sized from screen width: 1200 wide gives a
 		// 110x130 button at x=1100.
-		bool flag =	GUI.Button(new Rect(Screen.width - Screen.width /12, Screen.height - Screen.width/10,Screen.width/12+10,Screen.width/10+10), backbutton, myButtonStyle);
-		if(flag)
+		if(GUI.Button(new Rect(Screen.width - Screen.width /12, Screen.height - Screen.width/10,Screen.width/12+10,Screen.width/10+10), backbutton, myButtonStyle))
 		{
 			Application.LoadLevel(1);
 		}
 		
 		
-		GUI.Label(new Rect(0,0,(float)Screen.width,(float)Screen.height),appName+"\nLicence Version "+ version+ "\nPowered by Sample Games"+"\nEmail: info@samplegames.example",myButtonStyle);
+		GUI.Label(new Rect(0,0,Screen.width,Screen.height),appName+"\nLicence Version "+ version+ "\nPowered by Sample Games"+"\nEmail: info@samplegames.example",myButtonStyle);
 	}
 }

@@ -208,7 +208,7 @@ public class GameTouch : MonoBehaviour
                 Instantiate(wrongSelect, Camera.main.ScreenToWorldPoint(
                                                                 new Vector3(touchPos.x - Screen.dpi * 0.2f , 
                                                                             touchPos.y + Screen.dpi * 0.2f, 0)),
-                                                                                        Quaternion.Euler(0, 0, 0));
+                                                                                        Quaternion.identity);
 				// A wrong pick costs 10 points; a right one earns 20 and a coin.
 				GameStatic.score-=10;
 				

@@ -196,7 +196,7 @@ public class SpriteTouch : MonoBehaviour
         {
             Instantiate(wrongSelect, 
                         new Vector3(trans.position.x - 0.02f,trans.position.y- 0.02f,-1),
-                        Quaternion.Euler(0, 0, 0));
+                        Quaternion.identity);
 
         }
 

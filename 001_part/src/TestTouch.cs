@@ -98,9 +98,6 @@ public class TestTouch : MonoBehaviour
 
     void OnMouseUp()
     {
-    
-        Vector3 mousePosition = Input.mousePosition;
-       
     }
 
     void OnMouseDrag()

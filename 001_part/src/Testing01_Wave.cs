@@ -181,7 +181,6 @@ public class Testing01_Wave : MonoBehaviour {
     {
         float cDist= Vector3.Distance(t.position, begin + dist * direction) ;
 
-        float omDist = dist;
         if (cDist < 1)
         {
             // Near the target, it flips sides at half amplitude: 2, -1, 0.5, then -0.25 stops it.

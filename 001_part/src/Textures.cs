@@ -252,7 +252,6 @@ public class Textures : MonoBehaviour
     {
         if (GameStatic.isSound)
         {
-            //audio playing code here
             transform.audio.PlayOneShot(LevelCompClip);
             
         }
@@ -290,7 +289,6 @@ public class Textures : MonoBehaviour
     {
         if (GameStatic.isSound)
         {
-            //audio playing code here
             transform.audio.PlayOneShot(LevelFailClip);
             
         }
