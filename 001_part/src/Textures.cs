@@ -25,13 +25,13 @@ public class Textures : MonoBehaviour
     public Transform wrongSelect;
     public Animation levelUp;
 
-    float temp;
+    float levelCompleteTime;
     public GameObject score;
     public GameObject pause;
     GameObject spinner;
     GameObject transScreen;
     GameObject heading;
-    public static GameObject coin;
+    public static GameObject mainCamera;
     bool timeset;
     bool firstTimeBlackScreen=false;
     bool firstTimeUp = false;
@@ -57,8 +57,9 @@ public class Textures : MonoBehaviour
           transScreen = GameObject.FindGameObjectWithTag("trans_screen");
           transScreen.SetActive(true);
 
-          // The main camera is also published through the static coin field for other scripts.
-          coin = GameObject.FindGameObjectWithTag("MainCamera");
+          // The main camera is also published through the static mainCamera field for other
+          // scripts.
+          mainCamera = GameObject.FindGameObjectWithTag("MainCamera");
 
           // The scene starts paused with the pause screen already marked as shown. This keeps
           // Update from opening the pause overlay while the loading spinner is visible.
@@ -209,9 +210,9 @@ public class Textures : MonoBehaviour
         }
 
         // timeset is only set by levelComplete. Three seconds after completion the GamePlay scene
-        // is loaded, which leaves time for the star and level-up effects to show. temp holds the
-        // completion time on the same clock.
-        if (Time.timeSinceLevelLoad - temp > 3f && timeset)
+        // is loaded, which leaves time for the star and level-up effects to show. levelCompleteTime
+        // holds the completion time on the same clock.
+        if (Time.timeSinceLevelLoad - levelCompleteTime > 3f && timeset)
         {
             Application.LoadLevel("GamePlay");
         }
@@ -266,7 +267,7 @@ public class Textures : MonoBehaviour
         // level number.
         GameStatic.level++;
         GameStatic.saveState();
-        temp = Time.timeSinceLevelLoad;
+        levelCompleteTime = Time.timeSinceLevelLoad;
         timeset = true;
         StartCoroutine(waiting());
         GameStatic.nextLevel();
