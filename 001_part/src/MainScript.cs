@@ -79,14 +79,14 @@ public class MainScript : MonoBehaviour
 			{
 				localCheckReady  = jarCheckReady;
 				
-				Destroy((gameObject.GetComponentInChildren<FetchAd>()).gameObject);
+				Destroy(gameObject.GetComponentInChildren<FetchAd>().gameObject);
 				GameObject AP1 = (GameObject) Instantiate(AdPlane1, AP1Pos, AdPlane1.transform.rotation);
 				AP1.transform.parent = gameObject.transform;
 				AP1.transform.localScale = AP1Size;
 				Debug.Log("Ist Ad : "+AP1Pos);
 				
 				
-				Destroy((gameObject.GetComponentInChildren<FetchAdB>()).gameObject);
+				Destroy(gameObject.GetComponentInChildren<FetchAdB>().gameObject);
 				GameObject AP2 = (GameObject) Instantiate(AdPlane2, AP2Pos, AdPlane2.transform.rotation);
 				AP2.transform.parent = gameObject.transform;
 				AP2.transform.localScale = AP2Size;
